@@ -67,8 +67,8 @@ namespace AjaxControlToolkit
   }
   function load() {
     var kv = '';
-    for (var id = p; id && document.getElementById(id).value; id = (cdd.all[id] || {}).p)
-      kv = (cdd.all[id] || {}).c + ':' + document.getElementById(id).value + ';' + kv;
+    for (var id = p, v; id && (v = document.getElementById(id).value); id = (cdd.all[id] || {}).p)
+      kv = (cdd.all[id] || {}).c + ':' + v + ';' + kv;
     if (kv) Sys.Net.WebServiceProxy.invoke(path, method, false, { knownCategoryValues: kv, category: c }, fill);
     else fill([]);
   }
