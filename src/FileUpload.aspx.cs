@@ -10,11 +10,12 @@ namespace WebApplication2
   {
     /// <summary>
     /// Builds the country list in-process by calling the service class directly, not through a web
-    /// request. It runs on every load, including postbacks, so the country list is rebound each
-    /// time.
+    /// request. It binds the list on the first load only: a postback keeps the list, and the
+    /// country chosen in it, from view state.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
+      if (IsPostBack) return;
       var q = new WebService();
       var list= q.GetData();
 
