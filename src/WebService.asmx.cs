@@ -101,7 +101,7 @@ namespace WebApplication2
     public CascadingDropDownNameValue[] GetRegions(string knownCategoryValues, string category)
     {
       LoadData();
-      List<CascadingDropDownNameValue> states = new List<CascadingDropDownNameValue>();
+      List<CascadingDropDownNameValue> regions = new List<CascadingDropDownNameValue>();
 
       StringDictionary kv =
           CascadingDropDown.ParseKnownCategoryValuesString(knownCategoryValues);
@@ -113,11 +113,11 @@ namespace WebApplication2
       // would merge their districts.
       foreach (var da in dat.Where(x => x.State == st))
       {
-        if (!states.Any(x => x.name == da.District))
-          states.Add(new CascadingDropDownNameValue(da.District, da.District));
+        if (!regions.Any(x => x.name == da.District))
+          regions.Add(new CascadingDropDownNameValue(da.District, da.District));
 
       }
-      return states.ToArray();
+      return regions.ToArray();
     }
   }
 }
