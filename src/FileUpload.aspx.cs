@@ -16,10 +16,7 @@ namespace WebApplication2
     protected void Page_Load(object sender, EventArgs e)
     {
       if (IsPostBack) return;
-      var q = new WebService();
-      var list= q.GetData();
-
-      ddlCountry.DataSource = list;
+      ddlCountry.DataSource = new WebService().GetData();
       ddlCountry.DataBind();
     }
   }

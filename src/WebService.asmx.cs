@@ -65,8 +65,7 @@ namespace WebApplication2
     {
       LoadData();
       // Distinct keeps first-seen order, so the result is US, then India.
-      var l = (from d in dat select d.Country).Distinct().ToList();
-      return l;
+      return (from d in dat select d.Country).Distinct().ToList();
     }
 
 
